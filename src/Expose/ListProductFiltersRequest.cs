@@ -1,0 +1,235 @@
+namespace Galvidex.StormApiClient.Expose {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ListProductFiltersRequest", Namespace="Galvidex.Services.Contracts.Expose")]
+    [System.SerializableAttribute()]
+    public partial class ListProductFiltersRequest : Request {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SearchStringField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CategorySeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ManufacturerSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FlagSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StatusSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AssortmentSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ParametricsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StoreSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PricelistSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CustomerIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CompanyIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SortField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CultureCodeField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CurrencyIdField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SearchString {
+            get {
+                return this.SearchStringField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SearchStringField, value) != true)) {
+                    this.SearchStringField = value;
+                    RaisePropertyChanged("SearchString");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public string CategorySeed {
+            get {
+                return this.CategorySeedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CategorySeedField, value) != true)) {
+                    this.CategorySeedField = value;
+                    RaisePropertyChanged("CategorySeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string ManufacturerSeed {
+            get {
+                return this.ManufacturerSeedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ManufacturerSeedField, value) != true)) {
+                    this.ManufacturerSeedField = value;
+                    RaisePropertyChanged("ManufacturerSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public string FlagSeed {
+            get {
+                return this.FlagSeedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FlagSeedField, value) != true)) {
+                    this.FlagSeedField = value;
+                    RaisePropertyChanged("FlagSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string StatusSeed {
+            get {
+                return this.StatusSeedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusSeedField, value) != true)) {
+                    this.StatusSeedField = value;
+                    RaisePropertyChanged("StatusSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string AssortmentSeed {
+            get {
+                return this.AssortmentSeedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AssortmentSeedField, value) != true)) {
+                    this.AssortmentSeedField = value;
+                    RaisePropertyChanged("AssortmentSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public string Parametrics {
+            get {
+                return this.ParametricsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ParametricsField, value) != true)) {
+                    this.ParametricsField = value;
+                    RaisePropertyChanged("Parametrics");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public string StoreSeed {
+            get {
+                return this.StoreSeedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StoreSeedField, value) != true)) {
+                    this.StoreSeedField = value;
+                    RaisePropertyChanged("StoreSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string PricelistSeed {
+            get {
+                return this.PricelistSeedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PricelistSeedField, value) != true)) {
+                    this.PricelistSeedField = value;
+                    RaisePropertyChanged("PricelistSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public string CustomerId {
+            get {
+                return this.CustomerIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CustomerIdField, value) != true)) {
+                    this.CustomerIdField = value;
+                    RaisePropertyChanged("CustomerId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public string CompanyId {
+            get {
+                return this.CompanyIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CompanyIdField, value) != true)) {
+                    this.CompanyIdField = value;
+                    RaisePropertyChanged("CompanyId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public string Sort {
+            get {
+                return this.SortField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SortField, value) != true)) {
+                    this.SortField = value;
+                    RaisePropertyChanged("Sort");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        public string CultureCode {
+            get {
+                return this.CultureCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CultureCodeField, value) != true)) {
+                    this.CultureCodeField = value;
+                    RaisePropertyChanged("CultureCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=13)]
+        public string CurrencyId {
+            get {
+                return this.CurrencyIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CurrencyIdField, value) != true)) {
+                    this.CurrencyIdField = value;
+                    RaisePropertyChanged("CurrencyId");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,193 @@
+namespace Galvidex.StormApiClient.Expose {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ListProductItemFilterValuesByIdsRequest", Namespace="Galvidex.Services.Contracts.Expose")]
+    [System.SerializableAttribute()]
+    public partial class ListProductItemFilterValuesByIdsRequest : Request {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IdSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StatusSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AssortmentSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StoreSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PricelistSeedField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CustomerIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CompanyIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SortField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PageNoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PageSizeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FilterField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CultureCodeField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CurrencyIdField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IdSeed {
+            get { return this.IdSeedField; }
+            set {
+                if ((object.ReferenceEquals(this.IdSeedField, value) != true)) {
+                    this.IdSeedField = value;
+                    RaisePropertyChanged("IdSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StatusSeed {
+            get { return this.StatusSeedField; }
+            set {
+                if ((object.ReferenceEquals(this.StatusSeedField, value) != true)) {
+                    this.StatusSeedField = value;
+                    RaisePropertyChanged("StatusSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string AssortmentSeed {
+            get { return this.AssortmentSeedField; }
+            set {
+                if ((object.ReferenceEquals(this.AssortmentSeedField, value) != true)) {
+                    this.AssortmentSeedField = value;
+                    RaisePropertyChanged("AssortmentSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public string StoreSeed {
+            get { return this.StoreSeedField; }
+            set {
+                if ((object.ReferenceEquals(this.StoreSeedField, value) != true)) {
+                    this.StoreSeedField = value;
+                    RaisePropertyChanged("StoreSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string PricelistSeed {
+            get { return this.PricelistSeedField; }
+            set {
+                if ((object.ReferenceEquals(this.PricelistSeedField, value) != true)) {
+                    this.PricelistSeedField = value;
+                    RaisePropertyChanged("PricelistSeed");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string CustomerId {
+            get { return this.CustomerIdField; }
+            set {
+                if ((object.ReferenceEquals(this.CustomerIdField, value) != true)) {
+                    this.CustomerIdField = value;
+                    RaisePropertyChanged("CustomerId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public string CompanyId {
+            get { return this.CompanyIdField; }
+            set {
+                if ((object.ReferenceEquals(this.CompanyIdField, value) != true)) {
+                    this.CompanyIdField = value;
+                    RaisePropertyChanged("CompanyId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public string Sort {
+            get { return this.SortField; }
+            set {
+                if ((object.ReferenceEquals(this.SortField, value) != true)) {
+                    this.SortField = value;
+                    RaisePropertyChanged("Sort");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string PageNo {
+            get { return this.PageNoField; }
+            set {
+                if ((object.ReferenceEquals(this.PageNoField, value) != true)) {
+                    this.PageNoField = value;
+                    RaisePropertyChanged("PageNo");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public string PageSize {
+            get { return this.PageSizeField; }
+            set {
+                if ((object.ReferenceEquals(this.PageSizeField, value) != true)) {
+                    this.PageSizeField = value;
+                    RaisePropertyChanged("PageSize");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public string Filter {
+            get { return this.FilterField; }
+            set {
+                if ((object.ReferenceEquals(this.FilterField, value) != true)) {
+                    this.FilterField = value;
+                    RaisePropertyChanged("Filter");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public string CultureCode {
+            get { return this.CultureCodeField; }
+            set {
+                if ((object.ReferenceEquals(this.CultureCodeField, value) != true)) {
+                    this.CultureCodeField = value;
+                    RaisePropertyChanged("CultureCode");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        public string CurrencyId {
+            get { return this.CurrencyIdField; }
+            set {
+                if ((object.ReferenceEquals(this.CurrencyIdField, value) != true)) {
+                    this.CurrencyIdField = value;
+                    RaisePropertyChanged("CurrencyId");
+                }
+            }
+        }
+    }
+}
