@@ -8,21 +8,6 @@ namespace Galvidex.StormApiClient.Products
         {
         }
 
-        public ProductServiceClient(string endpointConfigurationName)
-            : base(endpointConfigurationName)
-        {
-        }
-
-        public ProductServiceClient(string endpointConfigurationName, string remoteAddress)
-            : base(endpointConfigurationName, remoteAddress)
-        {
-        }
-
-        public ProductServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress)
-            : base(endpointConfigurationName, remoteAddress)
-        {
-        }
-
         public ProductServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
             : base(binding, remoteAddress)
         {
