@@ -3,6 +3,169 @@ using System;
 
 namespace Galvidex.StormApiClient.Expose
 {
+    #region Request
+
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="Galvidex.Services.Contracts.Expose", Name="Request")]
+    [global::System.SerializableAttribute()]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ChangePasswordRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetExternalProductOnHandByPartNoRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetExternalProductOnHandByProductRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetManufacturerByUniqueNameRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetManufacturerRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetNavigationStructureRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetOrderByBasketRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetOrderByNoRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetOrderRequestRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetProductByPartNoRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetProductByUniqueNameRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetProductOnHandByPartNoRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetProductOnHandByProductRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetProductRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.GetPromotionRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.InsertBasketItemRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.InsertBasketItemWithChildrenRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.InsertBasketItemsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.InsertDeliveryNoteRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.InsertInvoiceRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.InsertProductReviewRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListAccessoryTypesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListAssortmentsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListBasketInfoTypesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListBestSellingProductsByCompanyRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListBestsellingProducts2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListBestsellingProductsByNode2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListBestsellingProductsByNodeRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListBestsellingProductsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListCategoriesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListCategoryItemsByPricelistsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListCategoryItemsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListConfigurationItemsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListDeliveryMethodsByProduct2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListDeliveryMethodsByProductRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListExternalProductOnHandByBasketRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListFamiliesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListFileTypeIdsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListFlagsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListFocusParametricsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListIncludedProductsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListManufacturersExRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListManufacturersRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListNavigationNodeTypeIdsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListNavigationNodesExRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListNavigationNodesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListOrders2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListOrdersRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListParametricInfoRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListParametricValues2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListParametricValuesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPopularProducts2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPopularProductsByNode2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPopularProductsByNodeRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPopularProductsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPricelistTypesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPricelistsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductAccessories2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductAccessories3Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductAccessories4Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductAccessories5Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductAccessoriesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductCrossSell2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductCrossSell3Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductCrossSell4Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductCrossSellRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductFilters2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductFiltersByCustomerRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductFiltersByIdsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductFiltersByNode2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductFiltersByNodeRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductFiltersByPricelistRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductFiltersRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductFlagsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductItemFilterValuesByCustomerRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductItemFilterValuesByIdRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductItemFilterValuesByIdsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductItemFilterValuesByNodeRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductItemFilterValuesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductOnHandByBasketRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductParametricsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductReviewsAllRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductReviewsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductUpSell3Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductUpSell4Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductUpsell2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductUpsellRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProducts2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByCustomerRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByFamiliesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByIdRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByIds2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByIdsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByNode2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByNodeRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByPartNosRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByPricelistRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsByPromotionRequirementRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsInFamilies2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsInFamiliesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListProductsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPromotionImageTypesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPromotionRequirementTypesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPromotionsByProductIdRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPromotionsByProductUniqueNameRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListPromotionsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListStatusesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListTopProductsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListVariantItemsRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.ListWarehouseInfoRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.PaymentGiftCardCheckRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.PaymentGiftCardReserveRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.PaymentGiftCardRollbackRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.SearchCategoriesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.SearchManufacturersRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.SearchOrderRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.SearchProductsLite2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.SearchProductsLiteRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateBuyer2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateBuyerRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateDeliveryMethod2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateDeliveryMethod3Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateDeliveryMethodRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateDeliveryNotePackageRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdatePayer2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdatePayerRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdatePaymentMethod2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdatePaymentMethodRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateProductReviewLikesRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateProductViewCountRequest))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateShipTo2Request))]
+    [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Galvidex.StormApiClient.Expose.UpdateShipToRequest))]
+    public partial class Request : global::System.Runtime.Serialization.IExtensibleDataObject, global::System.ComponentModel.INotifyPropertyChanged {
+        
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [field: global::System.NonSerializedAttribute()]
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    #endregion
+
     #region PaymentGiftCardCheckRequest
 
       /// <summary>
