@@ -17,7 +17,7 @@ namespace Galvidex.StormApiClient.ServiceStandIn
 
     public class StandInService : DispatchProxy
     {
-        private static readonly Type[] Operations = { typeof(ProductService), typeof(ShoppingService), typeof(CustomerService), typeof(OrderService) };
+        private static readonly Type[] Contracts = { typeof(ProductService), typeof(ShoppingService), typeof(CustomerService), typeof(OrderService) };
 
         protected override object Invoke(MethodInfo method, object[] args)
         {
@@ -81,13 +81,13 @@ namespace Galvidex.StormApiClient.ServiceStandIn
             {
                 var type = request.GetType();
                 var name = type.Name.Substring(0, type.Name.Length - "Request".Length);
-                var operation = Operations.Select(c => c.GetMethod(name)).FirstOrDefault(m => m != null);
+                var operation = Contracts.Select(c => c.GetMethod(name)).FirstOrDefault(m => m != null);
                 if (operation == null)
                 {
                     throw new FaultException<ErrorMessage>(new ErrorMessage(), "No operation answers " + type.Name);
                 }
                 var parameters = operation.GetParameters();
-                var args = parameters.Select(p => type.GetProperty(p.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.GetValue(request)).ToArray();
+                var args = parameters.Select(p => type.GetProperty(p.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).GetValue(request)).ToArray();
                 replies.Add(Answer(name, parameters, args, operation.ReturnType));
             }
             return replies;
