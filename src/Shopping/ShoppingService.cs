@@ -80,6 +80,8 @@ using System.Threading.Tasks;
         /// <param name="customerId">Unique Customer ID</param>
         /// <param name="salesContactId">Employee Unique ID Of Sales Contact Person</param>
         /// <param name="statusId">Basket Status Id</param>
+        /// <param name="pageNo">Page No</param>
+        /// <param name="pageSize">Page Size</param>
         /// <param name="pricelistSeed">Pricelist Seed</param>
         /// <param name="cultureCode">Culture Code</param>
         /// <param name="currencyId">Currency ID</param>
@@ -364,6 +366,8 @@ using System.Threading.Tasks;
         /// <summary>
         /// Gets a specific promotion
         /// </summary>
+        /// <param name="id">Unique Promotion ID</param>
+        /// <param name="cultureCode">Culture Code</param>
         
         [OperationContract(Action = "Galvidex.Services.Contracts.Expose.Shopping/ShoppingService/GetPromotion", ReplyAction = "Galvidex.Services.Contracts.Expose.Shopping/ShoppingService/GetPromotionResponse")]
         [FaultContract(typeof(ErrorMessage), Action = "Galvidex.Services.Contracts.Expose.Shopping/ShoppingService/GetPromotionErrorMessage_v2Fault", Name = "ErrorMessage", Namespace = "http://Galvidex.Native.Schemas.ErrorMessage_v2")]
@@ -374,6 +378,7 @@ using System.Threading.Tasks;
         /// <summary>
         /// List all promotions
         /// </summary>
+        /// <param name="excludeRequirementSeed">Exclude Requirement Seed</param>
         /// <param name="cultureCode">Culture Code</param>
         
         [OperationContract(Action = "Galvidex.Services.Contracts.Expose.Shopping/ShoppingService/ListPromotions", ReplyAction = "Galvidex.Services.Contracts.Expose.Shopping/ShoppingService/ListPromotionsResponse")]
@@ -433,6 +438,7 @@ using System.Threading.Tasks;
         /// <param name="zip">ZIP Code</param>
         /// <param name="customerId">Unique Customer ID</param>
         /// <param name="companyId">Unique Company ID</param>
+        /// <param name="dropPointSize">DropPoint Size</param>
         /// <param name="cultureCode">Culture Code</param>
         /// <param name="currencyId">Currency ID</param>
         
